@@ -4,8 +4,7 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine.Scripting;
 
     // This class is a dummy implementation, intended to help AOT compilation
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve stops Unity's managed code stripping from removing this method whether or not

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code calls it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for ControlTrack inequality. The body is typed on Object, not ControlTrack, because

@@ -13,8 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// differ only in their names and in the numbered invoker local, whose number only has to be
     /// unique within its method.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps != for Button. The method is static, takes no arguments and has no preconditions.
