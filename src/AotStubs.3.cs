@@ -656,9 +656,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// This is the last stub shown for ControlTrack. Only the truth test and equality appear
-		/// for it, so any inequality use on that type depends on the shared operator already being
-		/// kept by the other stubs.
+		/// This is the last stub in this file for ControlTrack. Its inequality stub follows in
+		/// AotStubs.4.cs, the next part of this class.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
