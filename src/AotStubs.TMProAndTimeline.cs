@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 		/// <summary>
 		/// This is the last stub in this file for ControlTrack. Its inequality stub follows in
-		/// AotStubs.4.cs, the next part of this class.
+		/// AotStubs.TimelineAndVisualScripting.cs, the next part of this class.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
