@@ -15,23 +15,23 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineConfiner_op_Inequality()
 		{
-			// Typed as object but holding a UnityEngine.Object-typed null, to match the object
-			// arguments the invoker's Invoke takes below.
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			// Both casts are needed. Two object-typed operands would bind to plain reference
-			// inequality, while casting to UnityEngine.Object binds the operator declared on
+			// Typed as UnityEngine.Object, and passed as they are to the object parameters of the
+			// invoker's Invoke below.
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			// Both operand types matter. Two object-typed operands would bind to plain reference
+			// inequality, while UnityEngine.Object operands bind the operator declared on
 			// UnityEngine.Object, which is the one this stub has to keep. The component named in
 			// the method does not change the binding, because the operator comes from
 			// UnityEngine.Object.
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
+			bool flag = obj0 != obj1;
 			// A closed generic with two UnityEngine.Object parameters and a bool result matches
 			// the shape of a binary operator. Constructing it here makes ahead-of-time compilation
 			// generate code for that instantiation. The null MethodInfo leaves nothing bound to
 			// it.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -42,17 +42,17 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineConfiner2D_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			// The inner cast is what selects UnityEngine.Object's conversion operator. Casting a
-			// plain object to bool would compile as an unboxing instead and leave the operator
-			// unreferenced.
-			bool flag = (bool) (UnityEngine.Object) obj;
+			UnityEngine.Object obj = null;
+			// The UnityEngine.Object type of obj selects UnityEngine.Object's conversion operator.
+			// Casting a plain object to bool would compile as an unboxing instead and leave the
+			// operator unreferenced.
+			bool flag = (bool) obj;
 			// One UnityEngine.Object parameter and a bool result is the unary shape of the
 			// conversion. This is a different closed type from the two-parameter invoker in the
 			// equality stubs, so each shape gets its own reference.
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -62,18 +62,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineConfiner2D_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
 			// This binds UnityEngine.Object's op_Equality for the same reason as the != case. With
-			// the operands left as object, only references would be compared. Two nulls compare
+			// the operands typed as object, only references would be compared. Two nulls compare
 			// equal, and a destroyed object also compares equal to null.
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
+			bool flag = obj0 == obj1;
 			// This is the same closed invoker type as in the inequality stubs. Repeating it in
 			// every stub means each method still holds the instantiation on its own if another
 			// stub is removed.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -82,12 +82,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineConfiner2D_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -97,11 +97,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineDollyCart_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -111,12 +111,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineDollyCart_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -126,12 +126,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineDollyCart_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -141,11 +141,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineExternalCamera_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -154,27 +154,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineExternalCamera_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Inequality for CinemachineExternalCamera. Its operands must stay cast to
+		/// Inequality for CinemachineExternalCamera. Its operands must stay typed as
 		/// UnityEngine.Object, or the binding falls back to reference comparison.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineExternalCamera_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -184,25 +184,25 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFollowZoom_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Equality for CinemachineFollowZoom, bound through the UnityEngine.Object casts.
+		/// Equality for CinemachineFollowZoom, bound through the UnityEngine.Object operand types.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineFollowZoom_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -211,12 +211,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFollowZoom_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -226,11 +226,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFreeLook_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -239,12 +239,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFreeLook_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -254,12 +254,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFreeLook_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -268,11 +268,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -282,12 +282,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineMixingCamera_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -296,12 +296,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineMixingCamera_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePath_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -324,12 +324,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePath_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -338,12 +338,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePath_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -352,25 +352,25 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePipeline_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Equality for CinemachinePipeline, bound through the UnityEngine.Object casts.
+		/// Equality for CinemachinePipeline, bound through the UnityEngine.Object operand types.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachinePipeline_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -380,12 +380,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePipeline_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -394,11 +394,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePixelPerfect_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -407,12 +407,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePixelPerfect_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -421,12 +421,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachinePixelPerfect_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -435,11 +435,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineSmoothPath_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -448,27 +448,27 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineSmoothPath_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Inequality for CinemachineSmoothPath. Its operands must stay cast to UnityEngine.Object
+		/// Inequality for CinemachineSmoothPath. Its operands must stay typed as UnityEngine.Object
 		/// for the right binding.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineSmoothPath_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -478,25 +478,25 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineStateDrivenCamera_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Equality for CinemachineStateDrivenCamera, bound through the UnityEngine.Object casts.
+		/// Equality for CinemachineStateDrivenCamera, bound through the UnityEngine.Object operand types.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineStateDrivenCamera_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -505,12 +505,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineStateDrivenCamera_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -519,11 +519,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineStoryboard_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -532,12 +532,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineStoryboard_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -546,12 +546,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineStoryboard_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -561,11 +561,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -574,12 +574,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineTargetGroup_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -588,12 +588,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineTargetGroup_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -603,25 +603,25 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Equality for CinemachineVirtualCamera, bound through the UnityEngine.Object casts.
+		/// Equality for CinemachineVirtualCamera, bound through the UnityEngine.Object operand types.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineVirtualCamera_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -630,12 +630,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineVirtualCamera_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -644,11 +644,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -658,12 +658,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_Cinemachine3rdPersonFollow_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -672,12 +672,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_Cinemachine3rdPersonFollow_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -686,11 +686,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -699,12 +699,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -713,12 +713,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -727,25 +727,25 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineComposer_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Equality for CinemachineComposer, bound through the UnityEngine.Object casts.
+		/// Equality for CinemachineComposer, bound through the UnityEngine.Object operand types.
 		/// </summary>
 		[Preserve]
 		public static void Cinemachine_CinemachineComposer_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -754,12 +754,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineComposer_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -768,11 +768,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -782,12 +782,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFramingTransposer_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -796,12 +796,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineFramingTransposer_op_Inequality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target != (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 != obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -811,11 +811,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
 		{
-			object obj = (global::UnityEngine.Object) null;
-			bool flag = (bool) (UnityEngine.Object) obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, (object) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj = null;
+			bool flag = (bool) obj;
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -825,12 +825,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Cinemachine_CinemachineGroupComposer_op_Equality()
 		{
-			object target = (global::UnityEngine.Object) null;
-			object obj1 = (global::UnityEngine.Object) null;
-			bool flag = (UnityEngine.Object) target == (UnityEngine.Object) obj1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null, target, obj1);
-			((InvokerBase) staticFunctionInvoker).Invoke((object) null);
+			UnityEngine.Object obj0 = null;
+			UnityEngine.Object obj1 = null;
+			bool flag = obj0 == obj1;
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj0, obj1);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }
